@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace CSResourceLibrary.Themes
+{
+	public class generic : ResourceDictionary
+	{
+		public generic()
+		{
+		}
+	}
+}
