@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -19,9 +20,8 @@ namespace CSResourceLibrary.Tests
 			Dictionary<string, object> entries = new Dictionary<string, object>();
 			using (DeserializingResourceReader reader = new DeserializingResourceReader(assembly.GetManifestResourceStream("CSResourceLibrary.Properties.Resources.resources")))
 			{
-				var enumerator = reader.GetEnumerator();
-				while (enumerator.MoveNext())
-					entries.Add((string)enumerator.Key, enumerator.Value);
+				foreach (DictionaryEntry entry in reader)
+					entries.Add((string)entry.Key, entry.Value);
 			}
 
 			string[] names = typeof(Resources).GetProperties(BindingFlags.Public | BindingFlags.Static)
