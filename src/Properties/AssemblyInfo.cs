@@ -27,14 +27,14 @@ using LanveTec.ENFramework;
 //define System.Reflection.AssemblyVersionAttribute
 [assembly: AssemblyVersion(AssemblyVersion.Version)]
 
-//define System.Resources.NeutralResourceLanguageAttribute telling what is the default culture
+//define System.Resources.NeutralResourcesLanguageAttribute telling what is the default culture
 [assembly: NeutralResourcesLanguageAttribute(AssemblyVersion.AssemblyCulture)]
 
 #endregion General
 
 #region Windows-Specific
 
-//define the System.Resources.ResourceDictionaryLocation where theme dictionaries are located
+//define the System.Windows.ResourceDictionaryLocation where theme dictionaries are located
 //(where SourceDictionary doesn't contain assembly name)
 [assembly: ThemeInfo(ResourceDictionaryLocation.None, ResourceDictionaryLocation.SourceAssembly)]
 
